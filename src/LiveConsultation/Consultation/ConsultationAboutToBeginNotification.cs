@@ -1,11 +1,12 @@
-using WingInterfaceLibrary.Enum.NotificationEnum;
+using static WingInterfaceLibrary.Enum.NotificationEnum;
+using WingInterfaceLibrary.Notifications;
 
 namespace WingInterfaceLibrary.LiveConsultation.Consultation
 {
     /// <summary>
     /// Message send when a consultation is about to begin
     /// </summary>
-    public class ConsultationAboutToBeginNotification
+    public class ConsultationAboutToBeginNotification : INotificationDTO
     {
         /// <summary>
         /// Fixed per class and read-only, so receivers can route this message by type.

@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.Enum
+{
+    /// <summary>
+    /// 公告类型
+    /// </summary>
+    public enum AnnouncementTypeEnum
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.Result.Lock
+{
+    /// <summary>
+    /// 申请锁结果
+    /// </summary>
+    public class ApplyLockResult
+    {
+    }
+}

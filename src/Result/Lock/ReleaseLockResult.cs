@@ -1,0 +1,9 @@
+namespace WingInterfaceLibrary.Result.Lock
+{
+    /// <summary>
+    /// 释放锁结果
+    /// </summary>
+    public class ReleaseLockResult
+    {
+    }
+}
