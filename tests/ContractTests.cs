@@ -37,7 +37,7 @@ namespace WingInterfaceLibrary.Tests
                 ServiceDataJson = JsonSerializer.Serialize(new MuteLiveConsultationJson { Mute = true, RoomCode = "R1" })
             };
 
-            var received = JsonSerializer.Deserialize<SyncReceiveServiceDataRequest>(JsonSerializer.Serialize(request));
+            var received = RoundTrip(request);
             var mute = JsonSerializer.Deserialize<MuteLiveConsultationJson>(received.ServiceDataJson);
             Assert.True(mute.Mute);
             Assert.Equal("R1", mute.RoomCode);
