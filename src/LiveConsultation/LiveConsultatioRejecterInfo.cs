@@ -6,8 +6,5 @@ namespace WingInterfaceLibrary.LiveConsultation
     /// </summary>
     public class LiveConsultatioRejecterInfo : LiveConsultationMemberInfo
     {
-        public LiveConsultatioRejecterInfo()
-        {
-        }
     }
 }
